@@ -242,8 +242,7 @@ namespace Talnelio.Mars.Sots.Server.Frontend.Settings
 			// Convert.ToUInt16 throws FormatException for non-numeric text and OverflowException
 			// outside 0 to 65535; the default matches the field initializer.
 			this.portNumber = Convert.ToUInt16(doc.GetValue("Server", "Port", "3369"));
-			// A missing key gives "LaunchPad", while a fresh object that has not been read holds
-			// an empty host name.
+			// A missing key gives "LaunchPad", as a fresh object that has not been read holds.
 			this.hostName = doc.GetValue("Server", "HostName", "LaunchPad");
 			// Convert.ToBoolean accepts "True" or "False" in any case and throws FormatException
 			// on other text; bool.ToString on write gives the same words, so the flags round-trip.
@@ -351,7 +350,7 @@ namespace Talnelio.Mars.Sots.Server.Frontend.Settings
 		/// <summary>
 		/// Name used by the directory listing service. Not the player name.
 		/// </summary>
-		private string hostName = String.Empty;
+		private string hostName = "LaunchPad";
 		private string lobbyPassword = String.Empty;
 		/// <summary>
 		/// Both flags start false, matching the "False" defaults used by ReadIni.
