@@ -41,6 +41,11 @@ namespace Talnelio.Mars.Sots.Server.Frontend
                 SaveSettings();
             }
 
+            // The timer polls the server process once a second.
+            syncTimer.Tick += new EventHandler(syncTimer_Tick);
+            syncTimer.Interval = 1000;
+            syncTimer.Start();
+
             // Puts the button and title into the stopped state. Start is enabled only when a
             // configuration is selected.
             ServerProcessStopped();
@@ -414,11 +419,6 @@ namespace Talnelio.Mars.Sots.Server.Frontend
             gameConfigurationComboBox.Items.Clear();
             gameConfigurationComboBox.Items.AddRange(settings.GameSettings.GameConfigurations.ToArray());
             gameConfigurationComboBox.SelectedItem = settings.GameSettings.CurrentGameConfiguration;
-
-            // The timer polls the server process once a second.
-            syncTimer.Tick += new EventHandler(syncTimer_Tick);
-            syncTimer.Interval = 1000;
-            syncTimer.Start();
         }
 
         private void syncTimer_Tick(object sender, EventArgs e)
