@@ -630,7 +630,7 @@ namespace Talnelio.Mars.Sots.Server.Frontend
         {
             try
             {
-                (gameConfig as CustomGameConfiguration).SystemResourceModifier = int.Parse(resourceModifierTextBox.Text);
+                (gameConfig as CustomGameConfiguration).SystemResourceModifier = ClampTextBox(resourceModifierTextBox, resourceModifierTrackBar);
             }
             catch
             {
@@ -656,7 +656,7 @@ namespace Talnelio.Mars.Sots.Server.Frontend
         {
             try
             {
-                (gameConfig as CustomGameConfiguration).PlayerIncomeRate = int.Parse(incomeRateTextBox.Text);
+                (gameConfig as CustomGameConfiguration).PlayerIncomeRate = ClampTextBox(incomeRateTextBox, incomeRateTrackBar);
             }
             catch
             {
@@ -682,7 +682,7 @@ namespace Talnelio.Mars.Sots.Server.Frontend
         {
             try
             {
-                (gameConfig as CustomGameConfiguration).PlayerResearchRate = int.Parse(researchRateTextBox.Text);
+                (gameConfig as CustomGameConfiguration).PlayerResearchRate = ClampTextBox(researchRateTextBox, researchRateTrackBar);
             }
             catch
             {
