@@ -25,6 +25,12 @@ namespace ServerFrontend.Tests
 
         public override void Dispose()
         {
+            // A test that failed while serving leaves no server behind.
+            Process server = Ui.Field<Process>(form, "serverProcess");
+            if (server != null && !server.HasExited)
+            {
+                server.Kill();
+            }
             form.Dispose();
             base.Dispose();
         }
