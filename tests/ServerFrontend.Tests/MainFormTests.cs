@@ -136,14 +136,8 @@ namespace ServerFrontend.Tests
                 Ui.Click(dialog, okPick ? "okButton" : "cancelButton");
             };
             Action<Form> edit = dialog => Ui.Click(dialog, okEdit ? "okButton" : "cancelButton");
-            if (okPick)
-            {
-                Ui.WithDialogs(() => Ui.Click(form, "addGameConfigurationButton"), pick, edit);
-            }
-            else
-            {
-                Ui.WithDialogs(() => Ui.Click(form, "addGameConfigurationButton"), pick);
-            }
+            // Cancelling the first dialog opens no second one.
+            Ui.WithDialogs(() => Ui.Click(form, "addGameConfigurationButton"), okPick ? new[] { pick, edit } : new[] { pick });
         }
 
         [Fact]
