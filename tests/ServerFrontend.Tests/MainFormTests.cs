@@ -211,10 +211,17 @@ namespace ServerFrontend.Tests
                 ComboBox scenarios = Ui.Find<ComboBox>(dialog, "scenarioFileComboBox");
                 shownScenario = (string)scenarios.SelectedItem;
                 scenarios.SelectedItem = @"Scenarios\One.txt";
+                TextBox name = Ui.Find<TextBox>(dialog, "gameNameTextBox");
+                name.Text = "";
+                foreach (char key in "Two words")
+                {
+                    name.Text += key;
+                }
                 Ui.Click(dialog, "okButton");
             });
             Assert.Equal(@"Scenarios\Two.txt", shownScenario);
             Assert.Equal(@"Scenarios\One.txt", ((ScenarioGameConfiguration)Games.SelectedItem).ScenarioScriptFileName);
+            Assert.Equal("Two words", ((ScenarioGameConfiguration)Games.SelectedItem).GameName);
 
             Ui.Choose(Games, Games.Items.Cast<object>().Single(item => item.ToString() == "Gamma"));
             Ui.WithDialogs(() => Ui.Click(form, "editGameConfigurationButton"),

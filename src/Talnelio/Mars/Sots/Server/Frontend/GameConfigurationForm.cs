@@ -192,7 +192,10 @@ namespace Talnelio.Mars.Sots.Server.Frontend
         /// </summary>
         private void basicSettingsTabPage_Synchronize()
         {
-            gameNameTextBox.Text                        = gameConfig.GameName;
+            // The box keeps what the user typed while it trims to the stored name, so a space
+            // typed between words stays and the caret does not move.
+            if (gameNameTextBox.Text.Trim() != gameConfig.GameName)
+                gameNameTextBox.Text                    = gameConfig.GameName;
             allianceRulesComboBox.SelectedItem          = gameConfig.AllianceRules;
             randomEncounterOddsTextBox.Text             = gameConfig.RandomEncounterOdds.ToString();
             randomEncounterOddsTrackBar.Value           = gameConfig.RandomEncounterOdds;
@@ -499,8 +502,8 @@ namespace Talnelio.Mars.Sots.Server.Frontend
 
         private void gameNameTextBox_TextChanged(object sender, EventArgs e)
         {
-            // The synchronize call below writes GameName back into the box. That raises
-            // TextChanged again whenever the box text differs from the stored name.
+            // The synchronize call below writes GameName back into the box only when the box
+            // text does not trim to it, so it raises TextChanged again only then.
             gameConfig.GameName = gameNameTextBox.Text.Trim();
             basicSettingsTabPage_Synchronize();
         }
@@ -812,6 +815,7 @@ namespace Talnelio.Mars.Sots.Server.Frontend
                         customGameTabPage1_Synchronize();
                     }
                 }
+                ofd.Dispose();
             }
         }
 
@@ -839,6 +843,7 @@ namespace Talnelio.Mars.Sots.Server.Frontend
                         resumeGameTabPage_Synchronize();
                     }
                 }
+                ofd.Dispose();
             }
         }
         #endregion
