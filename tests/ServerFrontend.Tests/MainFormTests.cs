@@ -294,10 +294,13 @@ namespace ServerFrontend.Tests
             Ui.Type(Ui.Find<TextBox>(form, "hostNameTextBox"), "Serving Host");
 
             Launch.PerformClick();
-            Process server = Ui.Field<Process>(form, "serverProcess");
+            // The form releases its own Process object when the server stops, so the test waits
+            // on one of its own.
+            Process started = Ui.Field<Process>(form, "serverProcess");
+            Process server = Process.GetProcessById(started.Id);
             Assert.False(server.HasExited);
-            Assert.Equal(Path.Combine(Folder, "sots_server.exe"), server.StartInfo.FileName);
-            Assert.Equal("/stealth", server.StartInfo.Arguments);
+            Assert.Equal(Path.Combine(Folder, "sots_server.exe"), started.StartInfo.FileName);
+            Assert.Equal("/stealth", started.StartInfo.Arguments);
             Assert.Equal("Serving Host", SavedIni.GetValue("Server", "HostName", null));
             Assert.Equal("Stop", Launch.Text);
             Assert.True(Ui.WaitFor(() => form.Text.StartsWith("Serving New Custom Game"), 3000));
@@ -314,7 +317,7 @@ namespace ServerFrontend.Tests
             Assert.Equal("SotS Dedicated Server", form.Text);
 
             Launch.PerformClick();
-            server = Ui.Field<Process>(form, "serverProcess");
+            server = Process.GetProcessById(Ui.Field<Process>(form, "serverProcess").Id);
             form.Close();
             Assert.True(server.WaitForExit(5000));
         }

@@ -337,6 +337,7 @@ namespace Talnelio.Mars.Sots.Server.Frontend
                 // state.
                 if(serverProcess == null || serverProcess.HasExited)
                 {
+                    serverProcess?.Dispose();
                     serverProcess = null;
                     serverProcessStarted = false;
 
@@ -373,7 +374,8 @@ namespace Talnelio.Mars.Sots.Server.Frontend
                 }
             }
 
-            // The reference is dropped whether or not the kill happened.
+            // The process is released whether or not the kill happened.
+            serverProcess?.Dispose();
             serverProcess = null;
 
             if(serverProcessStarted)
